@@ -20,11 +20,10 @@ namespace DaycareCenters
 
         private async void btnNext_Clicked(object sender, EventArgs e)
         {
-            var url = txtUrl.Text;
             // The text is passed on unchecked, including when it is empty or null.
             await Shell.Current.GoToAsync("MainPage", new Dictionary<string, object>
             {
-                { "Url", url }
+                { "Url", txtUrl.Text }
             });
         }
     }
